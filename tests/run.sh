@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build src -v q -nologo
-got=$(printf '4\n7\n-3\n0\n12\n\n' | dotnet src/bin/Debug/net10.0/Program.dll)
+got=$(printf '4\n7\n-3\n0\n12\n\n' | dotnet run --project src --no-build)
 want='sayı girin: 4      girilen sayı çift
 sayı girin: 7      girilen sayı tek
 sayı girin: -3      girilen sayı tek
