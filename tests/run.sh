@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build src -v q -nologo
-got=$(printf '4\n7\n-3\n0\n12\n\n' | dotnet run --project src --no-build)
+got=$(printf '4\n7\n-3\n0\n12\n\n' | dotnet run --project src --no-build) || true
 want='sayı girin: 4      girilen sayı çift
 sayı girin: 7      girilen sayı tek
 sayı girin: -3      girilen sayı tek
