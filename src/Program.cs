@@ -11,10 +11,18 @@ namespace ConsoleApplication1
                     for (int i = 1; i <= 5; i++)
                     {
                         Console.Write("sayı girin: ");
-                        // Convert.ToInt16 accepts only -32768 to 32767 and throws on text that is
+                        // Convert.ToInt32 throws on a number outside int's range and on text that is
                         // not a whole number; a null line at end of input becomes 0 and counts as
                         // even.
-                        sayi = Convert.ToInt16(Console.ReadLine());                
+                        try
+                        {
+                            sayi = Convert.ToInt32(Console.ReadLine());
+                        }
+                        catch (Exception e) when (e is FormatException || e is OverflowException)
+                        {
+                            i--;
+                            continue;
+                        }
                         // A negative odd number gives -1 here, so testing against 0 still sorts it
                         // correctly.
                         if (sayi % 2 == 0)
